@@ -5,28 +5,18 @@ namespace ClJsonEditor
 {
 
     /// <summary>
-    /// Window layout and edit options persisted between sessions; nested objects start with
-    /// defaults so a missing section in the saved file still yields usable values.
+    /// Window layout persisted between sessions; the nested object starts with defaults so a
+    /// missing section in the saved file still yields usable values.
     /// </summary>
-    public class ClAppSettings : ClSettings
+    public partial class ClAppSettings : ClSettings
     {
         public WindowSettings  Main { get; set; } = new WindowSettings();
-        public EditOptionSettings EditOption { get; set; } = new EditOptionSettings();
 
         public class WindowSettings
         {
             public Size WindowSize { get; set; } = new Size(800, 600);
             public Point WindowPosition { get; set; } = new Point(0, 0);
             public FormWindowState WindowState { get; set; } = FormWindowState.Normal;
-
-        }
-        public class EditOptionSettings
-        {
-            public bool ConvertBlankToNull { get; set; } = false;
-            public bool ConvertLooksLikeNumberToNumber { get; set; } = false;
-            public bool ConvertString_TRUE_ToTrue { get; set; } = false;
-            public bool ConvertString_NULL_ToNull { get; set; } = false;
-            public bool ConvertString_FALSE_ToFalse { get; set; } = false;
 
         }
 
@@ -44,14 +34,6 @@ namespace ClJsonEditor
                 form.Location = Main.WindowPosition;
                 form.Size = Main.WindowSize;
             }
-        }
-        public void AdaptEditOptions(ClTreeView treeView)
-        {
-            treeView.ConvertBlankToNull = EditOption.ConvertBlankToNull;
-            treeView.ConvertLooksLikeNumberToNumber = EditOption.ConvertLooksLikeNumberToNumber;
-            treeView.ConvertString_TRUE_ToTrue = EditOption.ConvertString_TRUE_ToTrue;
-            treeView.ConvertString_NULL_ToNull = EditOption.ConvertString_NULL_ToNull;
-            treeView.ConvertString_FALSE_ToFalse = EditOption.ConvertString_FALSE_ToFalse;
         }
 
         /// <summary>
@@ -74,18 +56,6 @@ namespace ClJsonEditor
                 Main.WindowPosition = normalBounds.Location;
                 Main.WindowSize = normalBounds.Size;
             }
-        }
-        /// <summary>
-        /// Copies the tree view's five conversion flags into the settings; must stay in step with
-        /// AdaptEditOptions so every saved flag is also restored.
-        /// </summary>
-        public void SetEditOptionsForSaving(ClTreeView treeView)
-        {
-            EditOption.ConvertBlankToNull = treeView.ConvertBlankToNull;
-            EditOption.ConvertLooksLikeNumberToNumber = treeView.ConvertLooksLikeNumberToNumber;
-            EditOption.ConvertString_TRUE_ToTrue = treeView.ConvertString_TRUE_ToTrue;
-            EditOption.ConvertString_NULL_ToNull = treeView.ConvertString_NULL_ToNull;
-            EditOption.ConvertString_FALSE_ToFalse = treeView.ConvertString_FALSE_ToFalse;
         }
 
     }

@@ -14,18 +14,8 @@ namespace ClJsonEditor;
 /// ------------------------------------------------------------------
 [Serializable]
 [XmlRoot("ClJsonEditor.AppSettings")]
-public class ClAppSettings
+public partial class ClAppSettings
 {
-    /// <summary>
-    /// メインフォームの位置
-    /// </summary>
-    public Point WindowLocation { get; set; }
-
-    /// <summary>
-    ///  メインフォームのサイズ
-    /// </summary>
-    public Size WindowSize { get; set; }
-
     /// <summary>
     ///  表示するフォント
     /// </summary>
@@ -39,15 +29,14 @@ public class ClAppSettings
     /// ------------------------------------------------------------------
     /// 
     /// <summary>
-    /// ウィンドウ位置の情報をメインフォームに適用する
+    /// ウィンドウ位置とフォントの情報をメインフォームに適用する
     /// </summary>
     /// <param name="mainForm"></param>
     /// 
     /// ------------------------------------------------------------------
     public void AdaptWindowSettings(MainForm mainForm)
     {
-        mainForm.Size = this.WindowSize;
-        mainForm.Location = this.WindowLocation;
+        AdaptWindowSettings((Form)mainForm);
 
         // With no saved font the form keeps its current DisplayFont.
         if (this.FontSettings != null)
@@ -80,15 +69,14 @@ public class ClAppSettings
     /// ------------------------------------------------------------------
     /// 
     /// <summary>
-    /// 保存用のウィンドウ設定をセットする
+    /// 保存用のウィンドウ設定とフォントをセットする
     /// </summary>
     /// <param name="form"></param>
     /// 
     /// ------------------------------------------------------------------
     public void SetWindowSettingsForSaving(MainForm form)
     {
-        this.WindowSize = form.Size;
-        this.WindowLocation = form.Location;
+        SetWindowSettingsForSaving((Form)form);
 
         // With no DisplayFont, FontSettings is left as it was rather than cleared, so a previously
         // loaded font is saved again.
