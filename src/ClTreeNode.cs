@@ -726,8 +726,8 @@ public class ClTreeNode : TreeNode
 
 		Kind = JsonValueKind.String;
 		// Uses the text form of Value. A Null node made by ConvertToNull becomes the string
-		// "null", and a Number 42 becomes "42".
-		Value = Value.ToString()!;
+		// "null", a Number 42 becomes "42", and an empty container, which has no Value, becomes "".
+		Value = Value?.ToString() ?? "";
 		UpdateLabel();
 	}
 

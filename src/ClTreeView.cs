@@ -59,7 +59,7 @@ namespace ClJsonEditor
 
             ClTreeNode rootNode = new ClTreeNode();
             rootNode.Value      = "Root";
-            rootNode.Kind       = JsonValueKind.Object;
+            rootNode.Kind       = (jd.RootElement.ValueKind == JsonValueKind.Array) ? JsonValueKind.Array : JsonValueKind.Object;
             rootNode.UpdateLabel();
 
             JsonElement jsonElement = jd.RootElement;
