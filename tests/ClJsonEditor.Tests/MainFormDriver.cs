@@ -39,10 +39,14 @@ sealed class MainFormDriver : IDisposable
         return form;
     }
 
-    /// <summary>Closes the window as the user does, then starts a new one in the same folder.</summary>
-    public MainForm Restart()
+    /// <summary>
+    /// Closes the window as the user does, then starts a new one in the same folder, with the
+    /// settings file replaced by config where it is given.
+    /// </summary>
+    public MainForm Restart(string config = null)
     {
         Form.Close();
+        if (config != null) File.WriteAllText(ConfigPath, config);
         Form = Start();
         return Form;
     }
