@@ -58,6 +58,10 @@ sealed class MainFormDriver : IDisposable
     public TextBox Input => Get<TextBox>("txtInputJson");
     public TextBox Output => Get<TextBox>("txtOutput");
 
+    /// <summary>The tree view's five edit options as 1 and 0, in the order of the option dialog.</summary>
+    public string Options => string.Concat(new[] { Tree.ConvertLooksLikeNumberToNumber, Tree.ConvertBlankToNull,
+        Tree.ConvertString_NULL_ToNull, Tree.ConvertString_TRUE_ToTrue, Tree.ConvertString_FALSE_ToFalse }.Select(b => b ? '1' : '0'));
+
     public void Click(string button) => Get<Button>(button).PerformClick();
 
     /// <summary>Selects a tab as a click on it does.</summary>

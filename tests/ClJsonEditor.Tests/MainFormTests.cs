@@ -132,28 +132,25 @@ public class MainFormTests
     public void EditOptionDialogSetsEachOption()
     {
         using var app = new MainFormDriver();
-        var tree = app.Tree;
-        tree.ConvertBlankToNull = true;
-        string Options() => string.Concat(new[] { tree.ConvertLooksLikeNumberToNumber, tree.ConvertBlankToNull,
-            tree.ConvertString_NULL_ToNull, tree.ConvertString_TRUE_ToTrue, tree.ConvertString_FALSE_ToFalse }.Select(b => b ? '1' : '0'));
+        app.Tree.ConvertBlankToNull = true;
 
         MainFormDriver.WithDialog<ClEditOptionForm>(app.MenuItem("miPreferenceMenuItem", "miEditOptionMenuItem").PerformClick, dialog =>
         {
             CheckBox Box(string name) => (CheckBox)dialog.Controls[name];
             Assert.True(Box("cbConvBlank").Checked);
             Box("cbConvBlank").Checked = false;
-            Assert.Equal("00000", Options());
+            Assert.Equal("00000", app.Options);
             Box("cbConvNumber").Checked = true;
-            Assert.Equal("10000", Options());
+            Assert.Equal("10000", app.Options);
             Box("cbConvBlank").Checked = true;
-            Assert.Equal("11000", Options());
+            Assert.Equal("11000", app.Options);
             Box("cbConvNull").Checked = true;
-            Assert.Equal("11100", Options());
+            Assert.Equal("11100", app.Options);
             Box("cbConvTrue").Checked = true;
-            Assert.Equal("11110", Options());
+            Assert.Equal("11110", app.Options);
             Box("cbConvFalse").Checked = true;
         });
 
-        Assert.Equal("11111", Options());
+        Assert.Equal("11111", app.Options);
     }
 }

@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -8,9 +7,6 @@ namespace ClJsonEditor.Tests;
 
 public class SettingsTests
 {
-    static string Options(ClTreeView tree) => string.Concat(new[] { tree.ConvertLooksLikeNumberToNumber, tree.ConvertBlankToNull,
-        tree.ConvertString_NULL_ToNull, tree.ConvertString_TRUE_ToTrue, tree.ConvertString_FALSE_ToFalse }.Select(b => b ? '1' : '0'));
-
     [Fact]
     public void ClosingSavesWhatNextStartRestores()
     {
@@ -28,7 +24,7 @@ public class SettingsTests
         Assert.Equal(FormWindowState.Normal, form.WindowState);
         Assert.Equal((font.Name, font.Size, font.Style), (form.DisplayFont.Name, form.DisplayFont.Size, form.DisplayFont.Style));
         Assert.All(new Control[] { app.Input, app.Tree, app.Output }, c => Assert.Same(form.DisplayFont, c.Font));
-        Assert.Equal("01001", Options(app.Tree));
+        Assert.Equal("01001", app.Options);
     }
 
     [Fact]
@@ -57,6 +53,6 @@ public class SettingsTests
 
         Assert.Equal(defaultSize, form.Size);
         Assert.Null(form.DisplayFont);
-        Assert.Equal("00000", Options(app.Tree));
+        Assert.Equal("00000", app.Options);
     }
 }
