@@ -98,8 +98,7 @@ namespace ClJsonEditor
             BeginUpdate();
 
             base.ExpandAll();
-            // Assumes at least one top-level node; with an empty tree Nodes[0] throws.
-            Nodes[0].EnsureVisible();
+            if (Nodes.Count > 0) Nodes[0].EnsureVisible();
 
             EndUpdate();
         }

@@ -652,9 +652,7 @@ namespace ClJsonEditor
         /// <param name="e"></param>
         private void miQuitMenuItem_Click(object sender, EventArgs e)
         {
-            // Ends the process directly; the FormClosed handler is not run on this path, so
-            // settings are not saved when quitting from the menu.
-            Environment.Exit(0);
+            Close();
         }
         /// <summary>
         /// フォント設定メニューイベント

@@ -28,6 +28,19 @@ public class SettingsTests
     }
 
     [Fact]
+    public void QuittingFromFileMenuSavesSettings()
+    {
+        using var app = new MainFormDriver();
+        app.Form.DisplayFont = new Font(FontFamily.GenericMonospace, 13f, FontStyle.Bold);
+
+        app.MenuItem("miFileMenuItem", "miQuitMenuItem").PerformClick();
+
+        Assert.True(app.Form.IsDisposed);
+        var form = app.Restart();
+        Assert.Equal((13f, FontStyle.Bold), (form.DisplayFont.Size, form.DisplayFont.Style));
+    }
+
+    [Fact]
     public void MaximizedWindowIsSavedWithNormalBoundsAndRestoredMaximized()
     {
         var settings = new ClAppSettings();

@@ -198,4 +198,15 @@ public class TreeEditTests
         app.Click("btnExpand");
         Assert.True(inner.IsExpanded);
     }
+
+    [Fact]
+    public void ExpandButtonOnEmptyTreeDoesNothing()
+    {
+        using var app = new MainFormDriver();
+        app.ShowTab("tabPageTree");
+
+        app.Click("btnExpand");
+
+        Assert.Empty(app.Tree.Nodes);
+    }
 }
