@@ -39,11 +39,12 @@ namespace ClJsonEditor
         /// <summary>
         /// When the window is maximized or minimized, RestoreBounds is stored instead of the
         /// current bounds, so the next session reopens at the last normal size and position rather
-        /// than at the full-screen size.
+        /// than at the full-screen size. A minimized window is stored as Normal, so the next
+        /// session does not start minimized.
         /// </summary>
         public void SetWindowSettingsForSaving(Form form)
         {
-            Main.WindowState = form.WindowState;
+            Main.WindowState = (form.WindowState == FormWindowState.Minimized) ? FormWindowState.Normal : form.WindowState;
 
             if (form.WindowState == FormWindowState.Normal)
             {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Unicode;
@@ -259,9 +260,9 @@ public class ClTreeNode : TreeNode
             if (this.Kind == JsonValueKind.String)
             {
                 double dValue;
-                // double.TryParse follows the current culture, so the accepted decimal and group
-                // separators vary with the machine. "1e3" is accepted.
-                if (double.TryParse(this.Value.ToString()!, out dValue))
+                // The text is read with the invariant culture, as JSON writes numbers, whatever the
+                // machine's culture. "1e3" is accepted.
+                if (double.TryParse(this.Value.ToString()!, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out dValue))
                 {
                     return true;
                 }
@@ -745,18 +746,19 @@ public class ClTreeNode : TreeNode
 
         Kind = JsonValueKind.Number;
 
-        double nValue;
-        // double is tried first, so integral text such as "42" is stored as a double, not a long.
-        if (double.TryParse(Value.ToString(), out nValue))
+        long nLong;
+        // long is tried first, so integral text such as "42" is stored as a long and keeps every
+        // digit; other text is read as a double with the invariant culture, as JSON writes it.
+        if (long.TryParse(Value.ToString(), out nLong))
         {
-            Value = nValue;
+            Value = nLong;
         }
         else
         {
-            long nLong;
-            if (long.TryParse(Value.ToString(), out nLong))
+            double nValue;
+            if (double.TryParse(Value.ToString(), NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out nValue))
             {
-                Value = nLong;
+                Value = nValue;
             }
             else {
                 Value = 0;

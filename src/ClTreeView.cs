@@ -143,9 +143,11 @@ namespace ClJsonEditor
                     break;
  
                 case JsonValueKind.Number:
-                    // Every number is read as a double first, so integers beyond 2^53 lose
-                    // precision; an integral double such as 3 prints as "3" and is kept as a long
-                    // string, while 2.5 stays "2.5".
+                    // An integer that fits a long is read as one, so it keeps every digit. Other
+                    // numbers are read as a double; an integral double such as 3.0 prints as "3"
+                    // and is kept as a long string, while 2.5 stays "2.5".
+                    if(sourceElem.TryGetInt64(out long n))
+                        return (n.ToString(), sourceElem.ValueKind);
                     double val = sourceElem.GetDouble();
                     // Large integral doubles may print in exponent form, such as "1E+20", which
                     // long.TryParse rejects, so they fall through to the double text.
@@ -417,6 +419,7 @@ namespace ClJsonEditor
                 node.Text = LabelBuffer;
                 node.UpdateLabel();
                 _isEditingObjectItemName = false;
+                LabelEdit = false;
                 return;
             }
 

@@ -452,9 +452,10 @@ namespace ClJsonEditor
                     if (node.CanConvertToNull) node.ConvertToNull();
                     e.Handled = true;
                 }
-                // Button states are refreshed after every key, since a conversion or move can
-                // change what the selected node allows.
-                refreshButtonStatus(node);
+                // Button states are refreshed from the selection after every key, since a
+                // conversion can change what the node allows, and a removal, addition or move
+                // selects another node.
+                refreshButtonStatus(clTreeView1.SelectedNode);
             }
         }
         /// <summary>

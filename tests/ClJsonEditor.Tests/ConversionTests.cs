@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -55,7 +56,7 @@ public class ConversionTests
     public void ConvertMenuChangesKindAndValue()
     {
         using var app = new MainFormDriver();
-        app.Deserialize("[\"\", \"12\", \"TRUE\", \"false\", 5, null, {}, \"x\"]");
+        app.Deserialize("[\"\", \"12\", \"TRUE\", \"false\", 5, null, {}, \"x\", \"2.5\"]");
         void Convert(int index, string item)
         {
             app.Select(index);
@@ -70,8 +71,13 @@ public class ConversionTests
         Convert(5, "tmiConvertToArray");
         Convert(6, "tmiConvertToNull");
         Convert(7, "tmiConvertToTrue");
+        // The string is read as JSON writes numbers, also where the culture groups digits with a dot.
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try { Convert(8, "tmiConvertToNumber"); }
+        finally { CultureInfo.CurrentCulture = culture; }
 
         Assert.Equal("[1] 12 : Number", app.Tree.Nodes[0].Nodes[1].Text);
-        Assert.Equal("[{},12,true,false,\"5\",[],null,\"x\"]", app.Serialize());
+        Assert.Equal("[{},12,true,false,\"5\",[],null,\"x\",2.5]", app.Serialize());
     }
 }

@@ -53,16 +53,16 @@ public class MainFormTests
     public void SerializeFormatsAndEscapesAsChecked()
     {
         using var app = new MainFormDriver();
-        app.Deserialize("{\"a\": [1, \"日本語\"]}");
+        app.Deserialize("{\"a\": [1234567890123456789, \"日本語\"]}");
 
-        Assert.Equal("{\"a\":[1,\"\\u65E5\\u672C\\u8A9E\"]}", app.Serialize());
+        Assert.Equal("{\"a\":[1234567890123456789,\"\\u65E5\\u672C\\u8A9E\"]}", app.Serialize());
         Assert.Equal("tabPageOutput", app.Tabs.SelectedTab.Name);
 
         app.Get<CheckBox>("cbNotEscape").Checked = true;
-        Assert.Equal("{\"a\":[1,\"日本語\"]}", app.Output.Text);
+        Assert.Equal("{\"a\":[1234567890123456789,\"日本語\"]}", app.Output.Text);
 
         app.Get<CheckBox>("cbFormatted").Checked = true;
-        Assert.Equal(new[] { "{", "  \"a\": [", "    1,", "    \"日本語\"", "  ]", "}" },
+        Assert.Equal(new[] { "{", "  \"a\": [", "    1234567890123456789,", "    \"日本語\"", "  ]", "}" },
             app.Output.Text.Split('\n').Select(l => l.TrimEnd('\r')));
     }
 

@@ -52,6 +52,7 @@ public class TreeEditTests
         app.Select(0);
         app.Click("btnEditName");
         app.EndLabelEdit(null);
+        Assert.False(app.Tree.LabelEdit);
         Assert.Equal("a -> 1 : Number", app.Tree.Nodes[0].Nodes[0].Text);
         Assert.Equal("{\"a\":1}", app.Serialize());
 
