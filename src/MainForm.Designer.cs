@@ -724,7 +724,7 @@ namespace ClJsonEditor
             this.cbWordWrap.TabIndex = 4;
             this.cbWordWrap.Text = "右端で折り返す(&W)";
             this.cbWordWrap.UseVisualStyleBackColor = true;
-            this.cbWordWrap.CheckedChanged += new System.EventHandler(this.cbBreak_CheckedChanged);
+            this.cbWordWrap.CheckedChanged += new System.EventHandler(this.cbWordWrap_CheckedChanged);
             // 
             // cbFormatted
             // 
@@ -797,7 +797,7 @@ namespace ClJsonEditor
             this.miEditMenuItem.Name = "miEditMenuItem";
             this.miEditMenuItem.Size = new System.Drawing.Size(57, 20);
             this.miEditMenuItem.Text = "編集(&E)";
-            this.miEditMenuItem.DropDownOpening += new System.EventHandler(this.miEidtMenuItem_DropDownOpening);
+            this.miEditMenuItem.DropDownOpening += new System.EventHandler(this.miEditMenuItem_DropDownOpening);
             // 
             // tmiPasteInput
             // 

@@ -215,7 +215,7 @@ namespace ClJsonEditor
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void cbBreak_CheckedChanged(object sender, EventArgs e)
+        private void cbWordWrap_CheckedChanged(object sender, EventArgs e)
         {
             txtOutput.WordWrap = cbWordWrap.Checked;
         }
@@ -704,7 +704,7 @@ namespace ClJsonEditor
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void miEidtMenuItem_DropDownOpening(object sender, EventArgs e)
+        private void miEditMenuItem_DropDownOpening(object sender, EventArgs e)
         {
             refreshMenuStatus();
         }
