@@ -806,7 +806,7 @@ namespace ClJsonEditor
             clTreeView1.SelectedNode?.ConvertToNull();
         }
         /// <summary>
-        /// TapControl1で選択された画面が切り替えられたときのイベントハンドラー
+        /// tabControl1で選択された画面が切り替えられたときのイベントハンドラー
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
