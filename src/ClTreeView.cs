@@ -214,9 +214,9 @@ namespace ClJsonEditor
                 // "12" becomes long 12, "1.5" becomes double 1.5, and text that parses as neither
                 // stays a string.
                 if(long.TryParse(targetObject.ToString(), out long i))
-                    targetObject = (long)i;
+                    targetObject = i;
                 else if(double.TryParse(targetObject.ToString(), out double d))
-                    targetObject = (double)d;
+                    targetObject = d;
            }
            else if(sourceNode.Kind == JsonValueKind.String)
            {
